@@ -124,6 +124,7 @@ namespace Legend.Game
 
         private void SetFace(ushort face)
         {
+            mTexturePlayer.mainTexture = Resources.Load<Texture>(string.Format("GameHall/Face/face_{0}", face));
         }
 
         public void UpdateUserInfo()
