@@ -171,6 +171,9 @@ namespace StandIn
                         return;
                     }
                     mPlayer = player.User;
+                    // A player who logs on stands, whatever seat an earlier run left.
+                    mPlayer.TableID = ushort.MaxValue;
+                    mPlayer.ChairSeat = ushort.MaxValue;
                     Send(writer, NetCmdType.SUB_GP_LOGON_SUCCESS, mPlayer);
                     foreach (tagGameServer server in mData.Servers)
                     {
