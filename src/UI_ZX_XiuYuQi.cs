@@ -63,15 +63,14 @@ namespace Legend.Game
 
         public override void OnNodeLoad()
         {
-            NetEventManager.RegisterEvent(NetCmdType.SUB_S_SCORE_HISTORY_FQZS, OnHandle); 
-            NetEventManager.RegisterEvent(NetCmdType.SUB_S_APPLY_BANKER_FQZS, OnHandle); 
-            NetEventManager.RegisterEvent(NetCmdType.SUB_C_BULLET, OnHandle);
-			NetEventManager.RegisterEvent(NetCmdType.SUB_S_FISH_TRACE2_LKPY, OnHandle);
         }
 
         public override void OnEnter()
         {
-          
+            NetEventManager.RegisterEvent(NetCmdType.SUB_S_SCORE_HISTORY_FQZS, OnHandle); 
+            NetEventManager.RegisterEvent(NetCmdType.SUB_S_APPLY_BANKER_FQZS, OnHandle); 
+            NetEventManager.RegisterEvent(NetCmdType.SUB_C_BULLET, OnHandle);
+			NetEventManager.RegisterEvent(NetCmdType.SUB_S_FISH_TRACE2_LKPY, OnHandle);
         }
 
         public override void OnExit()

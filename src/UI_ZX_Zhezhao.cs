@@ -27,6 +27,7 @@ namespace Legend.Game {
 		public GameObject m_zxbg;
 		public long Gold = 0;
 		public UILabel m_zx_lb_gold;
+		private Tweener m_goldTween;
 
 		private SkeletonAnimation m_Aniatomzhangxian;
 		private SkeletonAnimation m_Aniatomzhangxian2;
@@ -73,9 +74,12 @@ namespace Legend.Game {
 				}
 				// Each tween step is floored before it is shown; for example, gold 1000 counts up
 				// through whole numbers and ends at 1000.
+				if (m_goldTween != null) {
+					m_goldTween.Kill ();
+				}
 				if (gold > 0 && m_zx_lb_gold != null) {
 					m_zx_lb_gold.gameObject.SetActive (true);
-					DOTween.To (x => {
+					m_goldTween = DOTween.To (x => {
 						if (m_zx_lb_gold != null) {
 							m_zx_lb_gold.text = Mathf.Floor(x).ToString();
 						}

@@ -24,8 +24,11 @@ namespace Legend.Tests
             Assert.True(countdown == null);
             Assert.Equal(0, ZXGameManager.mSceneRemTime);
 
-            // Loaded again, OnNodeLoad registers its commands again, so a trace closes it.
+            // Loaded again, or exited and entered again while it stays loaded, OnEnter registers its
+            // commands again, so a trace closes it.
             UI_ZX_XiuYuQi again = UI.EnterUI<UI_ZX_XiuYuQi>(GameEnum.FishZX);
+            again.OnExit();
+            again.OnEnter();
             again.InitData(10);
             NetEventManager.Dispatch(new NetCmdPack(NetCmdType.SUB_S_FISH_TRACE_ZXBY, Encoding.UTF8.GetBytes("{}")));
             Assert.True(again == null);

@@ -1,6 +1,6 @@
 /*
  * Stand-in for DOTween (DG.Tweening), which cannot be had here: a float tween steps its setter
- * each frame and ends on the end value.
+ * each frame and ends on the end value, unless it is killed first.
  */
 using System;
 using System.Collections.Generic;
@@ -17,11 +17,16 @@ namespace DG.Tweening
         internal float mTo;
         internal float mDuration;
         internal float mElapsed;
+
+        public void Kill()
+        {
+            DOTween.mTweens.Remove(this);
+        }
     }
 
     public static class DOTween
     {
-        private static readonly List<Tweener> mTweens = new List<Tweener>();
+        internal static readonly List<Tweener> mTweens = new List<Tweener>();
         private static DOTweenComponent mRunner;
 
         public static Tweener To(DOSetter<float> setter, float startValue, float endValue, float duration)
