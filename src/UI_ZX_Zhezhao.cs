@@ -72,11 +72,11 @@ namespace Legend.Game {
 				if (mZXEffFire != null) {
 					mZXEffFire.SetActive (true);
 				}
-				// Each tween step is floored before it is shown; for example, gold 1000 counts up
-				// through whole numbers and ends at 1000.
 				if (m_goldTween != null) {
 					m_goldTween.Kill ();
 				}
+				// Each tween step is floored before it is shown; for example, gold 1000 counts up
+				// through whole numbers and ends at 1000.
 				if (gold > 0 && m_zx_lb_gold != null) {
 					m_zx_lb_gold.gameObject.SetActive (true);
 					m_goldTween = DOTween.To (x => {
