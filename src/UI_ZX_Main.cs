@@ -70,7 +70,7 @@ namespace Legend.Game
 
 
             /****从Job中获取对应游戏的服务器列表****/
-            mServerList = HallHandle.GetServerList((ushort)888);
+            mServerList = HallHandle.GetServerList(888);
             DebugKit.LogError("战象游戏的服务器" + mServerList.Count);
 
             // Sorts by SortID ascending, and by ServerID when SortIDs tie; for example, (SortID 2,
@@ -80,10 +80,7 @@ namespace Legend.Game
             {
                 if (server1.SortID == server2.SortID)
                 {
-                    int sVal = server1.ServerID.CompareTo(server2.ServerID);
-                    if (sVal == 0)
-                        return server1.ServerID.CompareTo(server2.ServerID);
-                    return sVal;
+                    return server1.ServerID.CompareTo(server2.ServerID);
                 }
                 return server1.SortID.CompareTo(server2.SortID);
             });
