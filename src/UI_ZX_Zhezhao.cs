@@ -29,8 +29,8 @@ namespace Legend.Game {
 		public UILabel m_zx_lb_gold;
 		private Tweener m_goldTween;
 
-		private SkeletonAnimation m_Aniatomzhangxian;
-		private SkeletonAnimation m_Aniatomzhangxian2;
+		private SkeletonAnimation m_AniZhangxian;
+		private SkeletonAnimation m_AniZhangxian2;
 
 		public override void OnNodeLoad () {
 			Debug.Log("UI_ZX_Zhezhao OnNodeLoad");
@@ -64,11 +64,11 @@ namespace Legend.Game {
 
 				ChairID = seat;
                 AudioManager.PlayAudio(GameEnum.FishZX, "fish21_1", false, 1.0f);
-				if (m_Aniatomzhangxian == null) {
-					Debug.LogError("m_Aniatomzhangxian is null");
+				if (m_AniZhangxian == null) {
+					Debug.LogError("m_AniZhangxian is null");
 					return;
 				}
-				m_Aniatomzhangxian.gameObject.SetActive (true);
+				m_AniZhangxian.gameObject.SetActive (true);
 				if (mZXEffFire != null) {
 					mZXEffFire.SetActive (true);
 				}
@@ -88,9 +88,9 @@ namespace Legend.Game {
 
 				// The handler is removed before it is added again, so replaying the animation
 				// leaves exactly one subscription.
-				m_Aniatomzhangxian.state.Complete -= AniCompleteZX;
-				m_Aniatomzhangxian.state.SetAnimation (0, "animation", false);
-				m_Aniatomzhangxian.state.Complete += AniCompleteZX;
+				m_AniZhangxian.state.Complete -= AniCompleteZX;
+				m_AniZhangxian.state.SetAnimation (0, "animation", false);
+				m_AniZhangxian.state.Complete += AniCompleteZX;
 			}
 		}
 
@@ -98,17 +98,17 @@ namespace Legend.Game {
 		////////////////////////////////////////
 		//张弦动画播放完成
 		public void AniCompleteZX (Spine.TrackEntry trackEntry) {
-			m_Aniatomzhangxian.state.Complete -= AniCompleteZX;
+			m_AniZhangxian.state.Complete -= AniCompleteZX;
 			if (mZXEffFire != null) {
 				mZXEffFire.SetActive (false);
 				m_zxbg.SetActive(false);
 			}
-			m_Aniatomzhangxian.gameObject.SetActive (false);
+			m_AniZhangxian.gameObject.SetActive (false);
 			m_bg.SetActive (true);
 
             AudioManager.PlayAudio(GameEnum.FishZX, "fish21_2", false, 1.0f);
-			if (m_Aniatomzhangxian2 != null) {
-				m_Aniatomzhangxian2.gameObject.SetActive (true);
+			if (m_AniZhangxian2 != null) {
+				m_AniZhangxian2.gameObject.SetActive (true);
 				string aniName = "1";
 				// Maps seats to clip names: 0 to "6", 1 to "5", 2 to "1", 3 to "4", 4 to "3", and
 				// 5 to "2". Any other seat, including the default ushort.MaxValue, keeps "1".
@@ -133,9 +133,9 @@ namespace Legend.Game {
 						break;
 				}
 				// Removing the handler first keeps GbZX subscribed only once.
-				m_Aniatomzhangxian2.state.Complete -= GbZX;
-				m_Aniatomzhangxian2.state.SetAnimation (0, aniName, false);
-				m_Aniatomzhangxian2.state.Complete += GbZX;
+				m_AniZhangxian2.state.Complete -= GbZX;
+				m_AniZhangxian2.state.SetAnimation (0, aniName, false);
+				m_AniZhangxian2.state.Complete += GbZX;
 			}
 
 		}
@@ -143,9 +143,9 @@ namespace Legend.Game {
 		////////////////////////////////////////
 		//方向动画播放完成
 		public void GbZX (Spine.TrackEntry trackEntry) {
-			if (m_Aniatomzhangxian2 != null) {
-				m_Aniatomzhangxian2.state.Complete -= GbZX;
-				m_Aniatomzhangxian2.gameObject.SetActive (false);
+			if (m_AniZhangxian2 != null) {
+				m_AniZhangxian2.state.Complete -= GbZX;
+				m_AniZhangxian2.gameObject.SetActive (false);
 				m_bg.SetActive (false);
 			}
 			UI.ExitUI<UI_ZX_Zhezhao>();
@@ -161,12 +161,12 @@ namespace Legend.Game {
 					m_bg = tf.gameObject;
 					break;
 				case "Ain_zhangxian":
-					m_Aniatomzhangxian = tf.GetComponent<SkeletonAnimation> ();
-					Debug.Log("====>>> Load m_Aniatomzhangxian");
+					m_AniZhangxian = tf.GetComponent<SkeletonAnimation> ();
+					Debug.Log("====>>> Load m_AniZhangxian");
 					break;
 				case "Ain_zhangxian2":
-					m_Aniatomzhangxian2 = tf.GetComponent<SkeletonAnimation> ();
-					Debug.Log("====>>> Load m_Aniatomzhangxian2");
+					m_AniZhangxian2 = tf.GetComponent<SkeletonAnimation> ();
+					Debug.Log("====>>> Load m_AniZhangxian2");
 					break;
 				case "zx_lb_gold":
 					m_zx_lb_gold = tf.GetComponent<UILabel>();
